@@ -1,4 +1,3 @@
-using L;
 using System;
 using System.Diagnostics.Contracts;
 using System.Linq;
@@ -18,7 +17,6 @@ namespace Differential_Eqns_Approximation
         static double Ymax = - double.MaxValue, Ymin = double.MaxValue; // do ustalania skali dla poszczegolnych rozwiazan
 
          // typy metod aproksymacji dla operatora Foucault'a -- metoda wykorzystywana w roli parametru funkcji ( delegat )
-        private delegate Complex typ_Approx(double t, double[] P, typFun fi, Complex[] wsp);
 
  
 
