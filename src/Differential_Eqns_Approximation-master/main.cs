@@ -16,6 +16,9 @@ namespace Differential_Eqns_Approximation
         public Form1()
         {
             InitializeComponent();
+            // Mono gubi wartości wpisane w wiersz "nowy" (AllowUserToAddRows): wszystkie wiersze to dane
+            data1.AllowUserToAddRows = data2.AllowUserToAddRows = data3.AllowUserToAddRows = ddd.AllowUserToAddRows = false;
+            dGV_RK.AllowUserToAddRows = dataGridView3.AllowUserToAddRows = false;
             Dane_dataGridView(dGV_RK, ilosc - 7, 2);
             Dane_dataGridView(dataGridView3, ilosc - 7, 2);
             Random rnd = new Random();
