@@ -153,8 +153,8 @@ namespace Differential_Eqns_Approximation
                     }
                     for (int i = imin; i <= n; i++)
                     {
-                        small[i] = -Fun.INTEGRAL_F1F2(niMax, new L.typFun(L.SubDomain), i, LeftHSide, 0, gammaF, bioF, par)
-                            + new Complex(xF, 0) * Fun.INTEGRAL_F1F2(niMax, new L.typFun(L.SubDomain), i, fBazy, -1, gammaF, bioF, par);
+                        small[i] = -Fun.INTEGRAL_F1F2(niMax, new L.typFun(L.SubDomain), i, LeftHSide, 0, gammaF, signum, par) - Fun.INTEGRAL_F1F2(niMax, new L.typFun(L.SubDomain), i, LeftHSide, 0, signum, bioF, par)
+                            + new Complex(xF, 0) * (Fun.INTEGRAL_F1F2(niMax, new L.typFun(L.SubDomain), i, fBazy, -1, gammaF, signum, par) + Fun.INTEGRAL_F1F2(niMax, new L.typFun(L.SubDomain), i, fBazy, -1, signum, bioF, par));
 
                     }
                 } //subdomain collocation
