@@ -19,6 +19,8 @@ namespace Differential_Eqns_Approximation
             // Mono gubi wartości wpisane w wiersz "nowy" (AllowUserToAddRows): wszystkie wiersze to dane
             data1.AllowUserToAddRows = data2.AllowUserToAddRows = data3.AllowUserToAddRows = ddd.AllowUserToAddRows = false;
             dGV_RK.AllowUserToAddRows = dataGridView3.AllowUserToAddRows = false;
+            // Mono nie rysuje tekstu komórek z marginesem (Padding) przy WrapMode = False
+            dGV_RK.DefaultCellStyle.Padding = dataGridView3.DefaultCellStyle.Padding = Padding.Empty;
             Dane_dataGridView(dGV_RK, ilosc - 7, 2);
             Dane_dataGridView(dataGridView3, ilosc - 7, 2);
             Random rnd = new Random();
