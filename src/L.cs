@@ -147,7 +147,6 @@ namespace Differential_Eqns_Approximation
             int n = B.Length, imin = flag ? 0 : 1;
             Complex[,] a = (Complex[,])A.Clone();
             Complex[] b = (Complex[])B.Clone();
-            Complex[] x = new Complex[n];
             int[] wiersz = new int[n];                      // wiersz elementu głównego kolumny k, -1 gdy brak
             double skala = 0;
             for (int i = imin; i < n; i++)
@@ -169,14 +168,7 @@ namespace Differential_Eqns_Approximation
                 }
                 wiersz[k] = r++;
             }
-            for (int k = n - 1; k >= imin; k--)
-            {
-                if (wiersz[k] < 0) continue;
-                Complex s = b[wiersz[k]];
-                for (int j = k + 1; j < n; j++) s -= a[wiersz[k], j] * x[j];
-                x[k] = s / a[wiersz[k], k];
-            }
-            return x;
+            return Wstecz(a, b, wiersz, imin);
         }
 
         // układ nadokreślony (więcej wierszy niż kolumn): x minimalizujące |A*x - B| (odbicia Householdera);
@@ -186,7 +178,6 @@ namespace Differential_Eqns_Approximation
             int m = A.GetLength(0), n = A.GetLength(1), imin = flag ? 0 : 1;
             Complex[,] a = (Complex[,])A.Clone();
             Complex[] b = (Complex[])B.Clone();
-            Complex[] x = new Complex[n];
             int[] wiersz = new int[n];
             double skala = 0;
             for (int i = imin; i < m; i++)
@@ -217,6 +208,14 @@ namespace Differential_Eqns_Approximation
                 for (int i = r; i < m; i++) b[i] -= 2 * v[i] * sb / vv;
                 wiersz[k] = r++;
             }
+            return Wstecz(a, b, wiersz, imin);
+        }
+
+        // podstawianie wstecz po eliminacji: kolumna k ma element główny w wierszu wiersz[k] (-1: x[k] = 0)
+        static Complex[] Wstecz(Complex[,] a, Complex[] b, int[] wiersz, int imin)
+        {
+            int n = wiersz.Length;
+            Complex[] x = new Complex[n];
             for (int k = n - 1; k >= imin; k--)
             {
                 if (wiersz[k] < 0) continue;
@@ -393,15 +392,15 @@ namespace Differential_Eqns_Approximation
         {
             double a = abcF[0], b = abcF[1], c = abcF[2];
             Complex delta = Complex.Sqrt(b * b - 4 * a * c);
-            Complex[] K = { (-b + delta) / (2 * a), (-b - delta) / (2 * a), 0, 1 };
-            // układ 2x2 na C1, C2 (kolumny: rozwiązanie z C = (1,0) i (0,1) bez części szczególnej)
-            Complex[] K10 = { K[0], K[1], 1, 0 }, K01 = { K[0], K[1], 0, 1 }, K00 = { K[0], K[1], 0, 0 };
-            Complex a11 = Rozw(abcF, K10, xA, dA) - Rozw(abcF, K00, xA, dA), a12 = Rozw(abcF, K01, xA, dA) - Rozw(abcF, K00, xA, dA);
-            Complex a21 = Rozw(abcF, K10, xB, dB) - Rozw(abcF, K00, xB, dB), a22 = Rozw(abcF, K01, xB, dB) - Rozw(abcF, K00, xB, dB);
-            Complex b1 = vA - Rozw(abcF, K00, xA, dA), b2 = vB - Rozw(abcF, K00, xB, dB);
+            Complex[] K = { (-b + delta) / (2 * a), (-b - delta) / (2 * a), 0, 0 };
+            // układ 2x2 na C1, C2: kolumny to y1, y2 (rozwiązanie z C = (1,0), (0,1) bez części szczególnej p)
+            Complex[] K1 = { K[0], K[1], 1, 0 }, K2 = { K[0], K[1], 0, 1 };
+            Complex pA = Rozw(abcF, K, xA, dA), pB = Rozw(abcF, K, xB, dB);
+            Complex a11 = Rozw(abcF, K1, xA, dA) - pA, a12 = Rozw(abcF, K2, xA, dA) - pA;
+            Complex a21 = Rozw(abcF, K1, xB, dB) - pB, a22 = Rozw(abcF, K2, xB, dB) - pB;
             Complex det = a11 * a22 - a12 * a21;
-            K[2] = (b1 * a22 - a12 * b2) / det;
-            K[3] = (a11 * b2 - b1 * a21) / det;
+            K[2] = ((vA - pA) * a22 - a12 * (vB - pB)) / det;
+            K[3] = (a11 * (vB - pB) - (vA - pA) * a21) / det;
             return K;
         }
 
