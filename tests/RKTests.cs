@@ -90,13 +90,16 @@ namespace Differential_Eqns_Approximation.Tests
             double[] P = new double[24];
             double[][] t = L.RK45(5, L.f_trafo, new double[] { 0, 0, 0.5 }, 1, 3000, P);       // okres = 60 kroków
             double[][] d = L.RK45(5, L.f_trafo_dioda, new double[] { 0, 0, 0.5 }, 1, 3000, P);
+            double roznica = 0;
             for (int i = 2820; i <= 3000; i++)                                                // 0,94 ... 1 s
             {
+                roznica = Math.Max(roznica, Math.Abs(d[1][i] - t[1][i]));
                 Assert.InRange(t[1][i], -6, 6);
                 Assert.InRange(d[1][i], -20, 20);
                 Assert.True(Math.Abs(t[1][i] - t[1][i - 60]) < 0.1);
                 Assert.True(Math.Abs(d[1][i] - d[1][i - 60]) < 0.1);
             }
+            Assert.True(roznica > 1);                                                       // dioda zmienia prąd pierwotny
             double[][] r = L.RK45(5, L.f_trafo_RFe, new double[] { 0, 0, 0, 0 }, 0.04, 1600, P);
             for (int i = 0; i <= 1600; i++) Assert.InRange(r[1][i], -3, 12);
             Assert.True(r[3][400] > 5);                                                     // prąd magnesujący z udarem
