@@ -18,6 +18,7 @@ namespace Differential_Eqns_Approximation.Tests
                 f.dGV_RK[1, 6].Value = "0";                                          // rzut zostawił vx, vy
                 f.dGV_RK[1, 8].Value = "1";
                 f.K<Button>("Runge_Kutta_4_5").PerformClick();
+                Assert.Equal(" delta = 5", f.dGV_RK[0, 4].Value);                   // b*b - 4ac
 
                 foreach (string s in new[] { "rk4_1", "rk5_1", "theoretical_solution" })
                 {
@@ -51,6 +52,10 @@ namespace Differential_Eqns_Approximation.Tests
                     double x = double.Parse(s.Substring(5));
                     Assert.True(x > 0.5 && x < 1.5, s);
                 }
+                f.K<CheckBox>("cB_rk5").Checked = false;                              // tor i xD także bez RK5
+                f.K<NumericUpDown>("nUD1").Value = 45;
+                Assert.StartsWith("xD = ", f.K<TextBox>("tBD").Text);
+                Assert.NotEqual(xD60, f.K<TextBox>("tBD").Text);
             }
         }
 

@@ -363,7 +363,7 @@ namespace Differential_Eqns_Approximation
             double UpperBond = par[7];
             dGV_RK[0, 5].Value = "  t0 =";
             dGV_RK[0, 7].Value = "  tk =";
-            dGV_RK[0, 4].Value = " delta = " + par[23].ToString();
+            dGV_RK[0, 4].Value = " delta = " + (par[1] * par[1] - 4 * par[0] * par[2]).ToString();
             //=================== Choose the Right Hand Side Function:
 
             L.typF f = L.f1;
@@ -555,6 +555,7 @@ namespace Differential_Eqns_Approximation
 
             if (rB_throw.Checked)
             {
+                x15 = xx[1]; x25 = xx[2];                  // tor z RK5 także bez zaznaczonego cB_rk5
                 CA.AxisY.Minimum = -0.1;
                 CA.AxisY.Maximum = 0.9;
                 CA.AxisX.Maximum = 1.5;
