@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
@@ -48,6 +49,15 @@ namespace Differential_Eqns_Approximation.Tests
                 f.K<CheckBox>("checkBox1").Checked = true;                           // układ nadokreślony
                 f.K<NumericUpDown>("orderUpDown").Value = 5;
                 Assert.True(Roznica(ap, ex) < 0.01, "OD: " + Roznica(ap, ex));
+
+                Assert.Equal("Polynomial", f.dataGridView3[0, 12].Value);            // wpisane przy starcie (Load)
+                f.K<RadioButton>("radioButton3").PerformClick();                     // Czebyszew zostaje po powrocie do okna
+                typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { EventArgs.Empty });
+                Assert.Equal("2", f.dataGridView3[1, 12].Value);
+
+                f.K<CheckBox>("baseFunctions_cB").Checked = true;                    // funkcje bazowe: serie "0" ... "7"
+                f.K<NumericUpDown>("orderUpDown").Value = 8;
+                Assert.Equal(101, f.Seria("chartGalerkin", "7").Points.Count);
             }
         }
 
@@ -73,6 +83,9 @@ namespace Differential_Eqns_Approximation.Tests
                 double A = -0.25, B = (0.75 + 0.25 * Math.Cos(2.2)) / Math.Sin(2.2);      // u = 1/4 + A cos 2x + B sin 2x
                 Assert.Equal(0.25 + A * Math.Cos(1.1) + B * Math.Sin(1.1), ex.Points[50].YValues[0], 9);
                 Assert.True(Roznica(ap, ex) < 0.01);
+
+                f.K<RadioButton>("rB_const").PerformClick();                         // pełne równanie: wraca metoda bez 2. pochodnej
+                Assert.True(f.K<RadioButton>("rB_Galerkin").Visible);
             }
         }
 

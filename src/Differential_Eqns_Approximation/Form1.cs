@@ -2336,7 +2336,7 @@ namespace Differential_Eqns_Approximation
             this.Name = "Form1";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "Approximation of Differential Equation solution using the weighted residual methods: point collocation, subdomain collocation, Galerkin and minimal square. Approximation and Interpotafion";
-            this.Activated += new System.EventHandler(this.radioButton1_CheckedChanged);
+            this.Load += new System.EventHandler(this.radioButton1_CheckedChanged);
             ((System.ComponentModel.ISupportInitialize)(chartFoucault)).EndInit();
             tabControl1.ResumeLayout(false);
             Approx.ResumeLayout(false);

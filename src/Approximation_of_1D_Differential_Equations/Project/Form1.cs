@@ -81,7 +81,7 @@ namespace Differential_Eqns_Approximation
             LeftHSide = L.LeftHSideC;
             Exact_Solution = L.Exact_SolutionC;
 
-            pB_C.Visible = true;
+            pB_C.Visible = rB_Galerkin.Visible = true;
             pB_P.Visible = pB_H.Visible = false;            
             if (rB_inH_Poisson.Checked)
             {
@@ -290,7 +290,7 @@ namespace Differential_Eqns_Approximation
                     chartGalerkin.Titles[0].Text = funBazis.Method.Name.ToString() + " ";
                 }
                 chartGalerkin.Titles[1].Text = "order";
-                for (int i = 0; i <= n; i = i + 1)
+                for (int i = 0; i <= n && i < 8; i = i + 1)     // serie "0" ... "7"
                 {
                     Wykres_typFun(chartGalerkin, i.ToString(), 8, funBazis, i, gammaF, bioF, par, cB_comp.Text, point);
                     chartGalerkin.Series[i.ToString()].IsVisibleInLegend = true;
