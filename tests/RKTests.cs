@@ -56,6 +56,8 @@ namespace Differential_Eqns_Approximation.Tests
                 f.K<NumericUpDown>("nUD1").Value = 45;
                 Assert.StartsWith("xD = ", f.K<TextBox>("tBD").Text);
                 Assert.NotEqual(xD60, f.K<TextBox>("tBD").Text);
+                f.K<NumericUpDown>("nUD1").Value = 0;                                 // poziomo: y < 0 od startu, brak zmiany znaku
+                Assert.Equal("", f.K<TextBox>("tBD").Text);
             }
         }
 

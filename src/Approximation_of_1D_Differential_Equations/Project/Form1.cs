@@ -562,6 +562,7 @@ namespace Differential_Eqns_Approximation
                 CA.AxisY.Interval = 0.1;
 
                 Wykres_wektory(chartRK, "rk5_1", 10, x15, x25, false);
+                tBD.Text = "";                              // bez lądowania w [t0, tk] nie zostaje xD poprzedniego rzutu
                 for (int i = 2; i < x15.Length; i++)
                 {
                     if (x25[i - 1] * x25[i] <= 0)
