@@ -32,16 +32,16 @@ namespace Differential_Eqns_Approximation
             int n = Convert.ToInt16(orderUpDown.Value);
             dataGridView3[1, 11].Value = n.ToString();
             dataGridView3.Refresh();
-            bool singular = false;
+            bool overdetermined = false;
             if (checkBox1.Checked)
             {
                 dataGridView3[1, 10].Value = "1";
-                singular = true;
+                overdetermined = true;
             }
             else
             {
                 dataGridView3[1, 10].Value = "0";
-                singular = false;
+                overdetermined = false;
             }
             if (cBr.Checked)
             {
@@ -63,16 +63,16 @@ namespace Differential_Eqns_Approximation
             niMax = Convert.ToInt16(par[16]);
 
 // ================ mnożniki RRZC ============================
-            double deltaF, alfaF, betaF, xF, gammaF, bioF;
+            double a, b, c, F, x1, x2;
 
-            deltaF = par[0];
-            alfaF = par[1];
-            betaF = par[2];
-            xF = par[3];
-            gammaF = par[5];
-            bioF = par[7];
+            a = par[0];
+            b = par[1];
+            c = par[2];
+            F = par[3];
+            x1 = par[5];
+            x2 = par[7];
 
-            dataGridView3[0, 4].Value = " delta = " + (alfaF *alfaF - 4 * deltaF * betaF).ToString();
+            dataGridView3[0, 4].Value = " delta = " + (b *b - 4 * a * c).ToString();
 // ===================================== wektor bazowy ===========================
             L.typFun fBazy, dfBazy, LeftHSide, Exact_Solution;
             fBazy = L.fBazy;
@@ -115,7 +115,7 @@ namespace Differential_Eqns_Approximation
 
             Complex[] ret = new Complex[n + 1];
 
-            if (singular == false)
+            if (overdetermined == false)
             {
 
 
@@ -124,37 +124,37 @@ namespace Differential_Eqns_Approximation
 //===================================== w zależności od rodzaju Metody Obliczeń ===============================
                 if (rB_point_collocation.Checked)
                 {
-                    double step = (bioF - gammaF) / (n + 1);
+                    double step = (x2 - x1) / (n + 1);
                     for (int i = imin; i <= n; i++)
                     {
                         for (int j = imin; j <= n; j++)
                         {
-                            Big[i, j] = LeftHSide(j, gammaF + i * step, par);
+                            Big[i, j] = LeftHSide(j, x1 + i * step, par);
                         }
                     }
                     for (int i = imin; i <= n; i++)
                     {
-                        small[i] = -LeftHSide(0, gammaF + i * step, par) + new Complex(xF, 0);
+                        small[i] = -LeftHSide(0, x1 + i * step, par) + new Complex(F, 0);
                     }
                 } // if point_collocation
 
                 if (rB_subdomain_collocation.Checked)
                 {
                     double p1 = 0.45;
-                    double signum = gammaF * (1 - p1) + p1 * bioF;
+                    double xSplit = x1 * (1 - p1) + p1 * x2;
 
                     for (int i = imin; i <= n; i++)
                     {
                         for (int j = imin; j <= n; j++)
                         {
-                            Big[i, j] = Fun.INTEGRAL_F1F2(niMax, new L.typFun(L.SubDomain), i, LeftHSide, j, gammaF, signum, par)
-                                + Fun.INTEGRAL_F1F2(niMax, new L.typFun(L.SubDomain), i, LeftHSide, j, signum, bioF, par);
+                            Big[i, j] = Fun.INTEGRAL_F1F2(niMax, new L.typFun(L.SubDomain), i, LeftHSide, j, x1, xSplit, par)
+                                + Fun.INTEGRAL_F1F2(niMax, new L.typFun(L.SubDomain), i, LeftHSide, j, xSplit, x2, par);
                         }
                     }
                     for (int i = imin; i <= n; i++)
                     {
-                        small[i] = -Fun.INTEGRAL_F1F2(niMax, new L.typFun(L.SubDomain), i, LeftHSide, 0, gammaF, signum, par) - Fun.INTEGRAL_F1F2(niMax, new L.typFun(L.SubDomain), i, LeftHSide, 0, signum, bioF, par)
-                            + new Complex(xF, 0) * (Fun.INTEGRAL_F1F2(niMax, new L.typFun(L.SubDomain), i, fBazy, -1, gammaF, signum, par) + Fun.INTEGRAL_F1F2(niMax, new L.typFun(L.SubDomain), i, fBazy, -1, signum, bioF, par));
+                        small[i] = -Fun.INTEGRAL_F1F2(niMax, new L.typFun(L.SubDomain), i, LeftHSide, 0, x1, xSplit, par) - Fun.INTEGRAL_F1F2(niMax, new L.typFun(L.SubDomain), i, LeftHSide, 0, xSplit, x2, par)
+                            + new Complex(F, 0) * (Fun.INTEGRAL_F1F2(niMax, new L.typFun(L.SubDomain), i, fBazy, -1, x1, xSplit, par) + Fun.INTEGRAL_F1F2(niMax, new L.typFun(L.SubDomain), i, fBazy, -1, xSplit, x2, par));
 
                     }
                 } //subdomain collocation
@@ -165,17 +165,17 @@ namespace Differential_Eqns_Approximation
                     {
                         for (int j = imin; j <= n; j++)
                         {
-                            Big[i, j] = -deltaF * (Fun.INTEGRAL_F1F2(niMax, dfBazy, i, dfBazy, j, gammaF, bioF, par))
-                                + alfaF * (Fun.INTEGRAL_F1F2(niMax, fBazy, i, dfBazy, j, gammaF, bioF, par))
-                                + betaF * (Fun.INTEGRAL_F1F2(niMax, fBazy, i, fBazy, j, gammaF, bioF, par));
+                            Big[i, j] = -a * (Fun.INTEGRAL_F1F2(niMax, dfBazy, i, dfBazy, j, x1, x2, par))
+                                + b * (Fun.INTEGRAL_F1F2(niMax, fBazy, i, dfBazy, j, x1, x2, par))
+                                + c * (Fun.INTEGRAL_F1F2(niMax, fBazy, i, fBazy, j, x1, x2, par));
                         }
                     }
                     for (int i = imin; i <= n; i++)
                     {
-                        small[i] = deltaF * Fun.INTEGRAL_F1F2(niMax, dfBazy, i, dfBazy, 0, gammaF, bioF, par)
-                            - alfaF * Fun.INTEGRAL_F1F2(niMax, fBazy, i, dfBazy, 0, gammaF, bioF, par)
-                            - betaF * Fun.INTEGRAL_F1F2(niMax, fBazy, i, fBazy, 0, gammaF, bioF, par)
-                            + xF * Fun.INTEGRAL_F1F2(niMax, fBazy, i, fBazy, -1, gammaF, bioF, par);
+                        small[i] = a * Fun.INTEGRAL_F1F2(niMax, dfBazy, i, dfBazy, 0, x1, x2, par)
+                            - b * Fun.INTEGRAL_F1F2(niMax, fBazy, i, dfBazy, 0, x1, x2, par)
+                            - c * Fun.INTEGRAL_F1F2(niMax, fBazy, i, fBazy, 0, x1, x2, par)
+                            + F * Fun.INTEGRAL_F1F2(niMax, fBazy, i, fBazy, -1, x1, x2, par);
 
                     }
                 } // galerkin
@@ -187,13 +187,13 @@ namespace Differential_Eqns_Approximation
                     {
                         for (int j = imin; j <= n; j++)
                         {
-                            Big[i, j] = Fun.INTEGRAL_F1F2(niMax, fBazy, i, LeftHSide, j, gammaF, bioF, par);
+                            Big[i, j] = Fun.INTEGRAL_F1F2(niMax, fBazy, i, LeftHSide, j, x1, x2, par);
                         }
                     }
                     for (int i = imin; i <= n; i++)
                     {
-                        small[i] = -Fun.INTEGRAL_F1F2(niMax, fBazy, i, LeftHSide, 0, gammaF, bioF, par)
-                            + xF * Fun.INTEGRAL_F1F2(niMax, fBazy, i, fBazy, -1, gammaF, bioF, par);
+                        small[i] = -Fun.INTEGRAL_F1F2(niMax, fBazy, i, LeftHSide, 0, x1, x2, par)
+                            + F * Fun.INTEGRAL_F1F2(niMax, fBazy, i, fBazy, -1, x1, x2, par);
                     }
                 } // galerkin_W
                 if (rB_min_square.Checked)
@@ -202,13 +202,13 @@ namespace Differential_Eqns_Approximation
                     {
                         for (int j = imin; j <= n; j++)
                         {
-                            Big[i, j] = Fun.INTEGRAL_F1F2(niMax, LeftHSide, i, LeftHSide, j, gammaF, bioF, par);
+                            Big[i, j] = Fun.INTEGRAL_F1F2(niMax, LeftHSide, i, LeftHSide, j, x1, x2, par);
                         }
                     }
                     for (int i = imin; i <= n; i++)
                     {
-                        small[i] = -Fun.INTEGRAL_F1F2(niMax, LeftHSide, i, LeftHSide, 0, gammaF, bioF, par)
-                            + xF * Fun.INTEGRAL_F1F2(niMax, LeftHSide, i, fBazy, -1, gammaF, bioF, par);
+                        small[i] = -Fun.INTEGRAL_F1F2(niMax, LeftHSide, i, LeftHSide, 0, x1, x2, par)
+                            + F * Fun.INTEGRAL_F1F2(niMax, LeftHSide, i, fBazy, -1, x1, x2, par);
                     }
                 } // minsquare
 //===================================================================================
@@ -224,7 +224,7 @@ namespace Differential_Eqns_Approximation
 
 
             //==================================================================================
-            if (singular == true)
+            if (overdetermined == true)
             {
                 Big = null;
                 small = null; // zerujemy
@@ -233,19 +233,19 @@ namespace Differential_Eqns_Approximation
                 {
                     for (int j = imin; j <= n; j++)
                     {
-                        Big_bc[i, j] = Fun.INTEGRAL_F1F2(niMax, LeftHSide, i, LeftHSide, j, gammaF, bioF, par);
+                        Big_bc[i, j] = Fun.INTEGRAL_F1F2(niMax, LeftHSide, i, LeftHSide, j, x1, x2, par);
                     }
                 }
 
                 for (int i = imin; i <= n; i++)
                 {
-                    small_bc[i] = xF * Fun.INTEGRAL_F1F2(niMax, LeftHSide, i, fBazy, -1, gammaF, bioF, par);
+                    small_bc[i] = F * Fun.INTEGRAL_F1F2(niMax, LeftHSide, i, fBazy, -1, x1, x2, par);
                 }
 
                 for (int j = imin; j <= n; j++)
                 {
-                    Big_bc[n + 1, j] = fBazy(j, gammaF, par);
-                    Big_bc[n + 2, j] = fBazy(j, bioF, par);
+                    Big_bc[n + 1, j] = fBazy(j, x1, par);
+                    Big_bc[n + 2, j] = fBazy(j, x2, par);
                 }
                 small_bc[n + 1] = par[6];
                 small_bc[n + 2] = par[8];
@@ -292,7 +292,7 @@ namespace Differential_Eqns_Approximation
                 chartGalerkin.Titles[1].Text = "order";
                 for (int i = 0; i <= n && i < 8; i = i + 1)     // serie "0" ... "7"
                 {
-                    Wykres_typFun(chartGalerkin, i.ToString(), 8, funBazis, i, gammaF, bioF, par, cB_comp.Text, point);
+                    Wykres_typFun(chartGalerkin, i.ToString(), 8, funBazis, i, x1, x2, par, cB_comp.Text, point);
                     chartGalerkin.Series[i.ToString()].IsVisibleInLegend = true;
                 }
             }
@@ -311,11 +311,11 @@ namespace Differential_Eqns_Approximation
                 }
 
 
-                Wykres_typApprox(chartGalerkin, "approx", 8, f_szereg, fBazy, ret, gammaF, bioF, par, cB_comp.Text, point);
+                Wykres_typApprox(chartGalerkin, "approx", 8, f_szereg, fBazy, ret, x1, x2, par, cB_comp.Text, point);
                 chartGalerkin.Series["approx"].BorderDashStyle = ChartDashStyle.Solid;
 
 
-                Wykres_typFun(chartGalerkin, "exact", 8, Exact_Solution, 0, gammaF, bioF, par, cB_comp.Text, point);
+                Wykres_typFun(chartGalerkin, "exact", 8, Exact_Solution, 0, x1, x2, par, cB_comp.Text, point);
 
                 if (rB_inH_Helmh.Checked)
                 {
@@ -325,7 +325,7 @@ namespace Differential_Eqns_Approximation
 
             if (forma2.checkBox1.Checked)
             {
-                double bc2 = (Form2.bc[2] - df_szereg(gammaF, par, dfBazy, ret)).Magnitude + (Form2.bc[4] - df_szereg(bioF, par, dfBazy, ret)).Magnitude;
+                double bc2 = (Form2.bc[2] - df_szereg(x1, par, dfBazy, ret)).Magnitude + (Form2.bc[4] - df_szereg(x2, par, dfBazy, ret)).Magnitude;
                 dataGridView3[0, 9].Value = "Neum BC approx.";
                 dataGridView3[1, 9].Value = bc2.ToString("e2");
             }
