@@ -927,7 +927,7 @@ namespace Differential_Eqns_Approximation
             this.chartApprox.Size = new System.Drawing.Size(811, 500);
             this.chartApprox.TabIndex = 3;
             this.chartApprox.Text = "chart3";
-            this.chartApprox.DoubleClick += new System.EventHandler(chart3_Click);
+            this.chartApprox.DoubleClick += new System.EventHandler(chartApprox_Click);
             // 
             // Approximation
             // 
@@ -1578,7 +1578,7 @@ namespace Differential_Eqns_Approximation
             title2.Name = "Title2";
             this.chartGalerkin.Titles.Add(title1);
             this.chartGalerkin.Titles.Add(title2);
-            this.chartGalerkin.DoubleClick += new System.EventHandler(chart2_Click);
+            this.chartGalerkin.DoubleClick += new System.EventHandler(chartGalerkin_Click);
             // 
             // data2
             // 

@@ -38,14 +38,14 @@ namespace Differential_Eqns_Approximation
             dataGridView3[0, 16].Value = "Chebys. 7 pts";
             dataGridView3[1, 16].Value = "4";
         }
-        private void chart2_Click(object sender, EventArgs e)
+        private void chartGalerkin_Click(object sender, EventArgs e)
         {
             chartGalerkin.BorderSkin.SkinStyle = BorderSkinStyle.None; //<- Nie podoba mi się ta technika
 
             Zapis_do_pliku_JPEG(chartGalerkin);
         }
 
-        private void chart3_Click(object sender, EventArgs e)
+        private void chartApprox_Click(object sender, EventArgs e)
         {
 
            chartApprox.BorderSkin.SkinStyle = BorderSkinStyle.None; //<- Nie podoba mi się ta technika
