@@ -163,8 +163,8 @@ namespace Differential_Eqns_Approximation
 
             Y0max = Math.Round(Math.Ceiling((Y0max + wsp2) * 10) / 10, cyfra);
             Y0min = Math.Round(Math.Floor((Y0min - wsp2) * 10) / 10, cyfra);
-            X0min = Math.Round(Math.Floor((X0min - Convert.ToDouble(0)) * 10) / 10, cyfra);
-            X0max = Math.Round(Math.Ceiling((X0max + Convert.ToDouble(0)) * 10) / 10, cyfra);
+            X0min = Math.Round(Math.Floor(X0min * 10) / 10, cyfra);
+            X0max = Math.Round(Math.Ceiling(X0max * 10) / 10, cyfra);
 
             Ymax = Ymax > Y0max ? Ymax : Y0max;
             Ymin = Ymin < Y0min ? Ymin : Y0min;
@@ -339,14 +339,14 @@ namespace Differential_Eqns_Approximation
             if (rB1.Checked) fchoose = L.PowerFunction; // power
             if (rB2.Checked) fchoose = L.Bessel_J; // Bessel
             if (rB3.Checked) {fchoose = L.ChebyshevPolynomial;// Czebyszew
-                             a_UD.Value = Convert.ToDecimal(-1); b_UD.Value = Convert.ToDecimal(1);}
+                             a_UD.Value = -1; b_UD.Value = 1;}
             if (rB3o.Checked) { fchoose = L.ChebyshevPolynomialOrthogonal;// Czebyszew orto
-                                a_UD.Value = Convert.ToDecimal(-0.999); b_UD.Value = Convert.ToDecimal(0.999); }
+                                a_UD.Value = -0.999m; b_UD.Value = 0.999m; }
             if (rB4.Checked) fchoose = L.HermitePolynomial;// Hermit
             if (rB4o.Checked) { fchoose = L.HermitePolynomialOrthogonal;// Hermit
                                 a_UD.Value = -b_UD.Value; }
             if (rB5.Checked) fchoose = L.LaguerrePolynomial;  // Laguerre
-            if (rB5o.Checked) { fchoose = L.LaguerrePolynomialOrthogonal; a_UD.Value = Convert.ToDecimal(0); }// Laguerre ortogonal
+            if (rB5o.Checked) { fchoose = L.LaguerrePolynomialOrthogonal; a_UD.Value = 0; }// Laguerre ortogonal
             if (rB6.Checked) fchoose = L.LegendrePolynomial;
             if (rB7.Checked) { fchoose = L.FouriesSeries; shorter = true;
                                 a_UD.Value = Convert.ToDecimal(-Math.PI); b_UD.Value = Convert.ToDecimal(Math.PI);
@@ -415,7 +415,7 @@ namespace Differential_Eqns_Approximation
             {
                 for (int i = 0; i <= n; i++)
                 {
-                    B1[i] = (Complex)yLae[i];
+                    B1[i] = yLae[i];
                     for (int k = 0; k <= m; k++)
                     {
                         A1[i, k] = fchoose(k, x[i], par);
@@ -436,7 +436,7 @@ namespace Differential_Eqns_Approximation
                         }
                 for (int k = 0; k <= m; k++)
                     for (int i = 0; i <= n; i++)
-                        B1[k] += (Complex)yLae[i] * fchoose(k, x[i], par);
+                        B1[k] += yLae[i] * fchoose(k, x[i], par);
 
                 W1 = L.Axb_Gauss(test, A1, B1); // współczynniki w ax = b równanie z Gauss*
 
@@ -485,8 +485,7 @@ namespace Differential_Eqns_Approximation
                     for (double t = x1; t <= x2; t += h)
                     {
                         dy_2 = fApprox(t, par, fchoose, W1).Real-gchoose(0, t, par).Real ;
-                        double d_yy = dy_2;
-                        Lsq2 += d_yy * d_yy * h;
+                        Lsq2 += dy_2 * dy_2 * h;
                      }
                             Lsq2 = Math.Sqrt(Lsq2/(x2-x1));
                                 chartApprox.Series["Nodes"].Enabled = false; 
@@ -544,7 +543,7 @@ namespace Differential_Eqns_Approximation
             info_approx.BackColor = n == m && LeastSquaresC_rB.Checked == false && rB1.Checked? Color.LightSkyBlue : Color.LightGreen;
 
             DateTime _now = DateTime.Now;
-            double ms = Convert.ToDouble((_now - start).TotalMilliseconds);
+            double ms = (_now - start).TotalMilliseconds;
             statusStrip1.Items[1].Text = "    Calculation time (DateTime) =  " + ms.ToString() + "   ms  ";
             statusStrip1.Items[1].BackColor = Color.Aquamarine;
 

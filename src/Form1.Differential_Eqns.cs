@@ -147,14 +147,14 @@ namespace Differential_Eqns_Approximation
                     {
                         for (int j = imin; j <= n; j++)
                         {
-                            Big[i, j] = Fun.INTEGRAL_F1F2(niMax, new L.typFun(L.SubDomain), i, LeftHSide, j, x1, xSplit, par)
-                                + Fun.INTEGRAL_F1F2(niMax, new L.typFun(L.SubDomain), i, LeftHSide, j, xSplit, x2, par);
+                            Big[i, j] = Fun.INTEGRAL_F1F2(niMax, L.SubDomain, i, LeftHSide, j, x1, xSplit, par)
+                                + Fun.INTEGRAL_F1F2(niMax, L.SubDomain, i, LeftHSide, j, xSplit, x2, par);
                         }
                     }
                     for (int i = imin; i <= n; i++)
                     {
-                        small[i] = -Fun.INTEGRAL_F1F2(niMax, new L.typFun(L.SubDomain), i, LeftHSide, 0, x1, xSplit, par) - Fun.INTEGRAL_F1F2(niMax, new L.typFun(L.SubDomain), i, LeftHSide, 0, xSplit, x2, par)
-                            + new Complex(F, 0) * (Fun.INTEGRAL_F1F2(niMax, new L.typFun(L.SubDomain), i, fBazy, -1, x1, xSplit, par) + Fun.INTEGRAL_F1F2(niMax, new L.typFun(L.SubDomain), i, fBazy, -1, xSplit, x2, par));
+                        small[i] = -Fun.INTEGRAL_F1F2(niMax, L.SubDomain, i, LeftHSide, 0, x1, xSplit, par) - Fun.INTEGRAL_F1F2(niMax, L.SubDomain, i, LeftHSide, 0, xSplit, x2, par)
+                            + new Complex(F, 0) * (Fun.INTEGRAL_F1F2(niMax, L.SubDomain, i, fBazy, -1, x1, xSplit, par) + Fun.INTEGRAL_F1F2(niMax, L.SubDomain, i, fBazy, -1, xSplit, x2, par));
 
                     }
                 } //subdomain collocation
@@ -273,10 +273,8 @@ namespace Differential_Eqns_Approximation
             {
 
                 L.typFun funBazis = fBazy;
-                Series oneSeries1 = chartGalerkin.Series["approx"];
-                Series twoSeries1 = chartGalerkin.Series["exact"];
-                twoSeries1.IsVisibleInLegend = false;
-                oneSeries1.IsVisibleInLegend = false;
+                chartGalerkin.Series["exact"].IsVisibleInLegend = false;
+                chartGalerkin.Series["approx"].IsVisibleInLegend = false;
                 if (radioButton1.Checked) { funBazis = L.PowerFunction; }
                 if (radioButton2.Checked) { funBazis = L.Bessel_J; }
                 if (radioButton3.Checked) { funBazis = L.ChebyshevPolynomial; }
@@ -287,7 +285,7 @@ namespace Differential_Eqns_Approximation
 
                 if (cB_legend.Checked)
                 {
-                    chartGalerkin.Titles[0].Text = funBazis.Method.Name.ToString() + " ";
+                    chartGalerkin.Titles[0].Text = funBazis.Method.Name + " ";
                 }
                 chartGalerkin.Titles[1].Text = "order";
                 for (int i = 0; i <= n && i < 8; i = i + 1)     // serie "0" ... "7"
@@ -298,10 +296,8 @@ namespace Differential_Eqns_Approximation
             }
             else
             {
-                Series oneSeries1 = chartGalerkin.Series["approx"];
-                Series twoSeries1 = chartGalerkin.Series["exact"];
-                twoSeries1.IsVisibleInLegend = true;
-                oneSeries1.IsVisibleInLegend = true;
+                chartGalerkin.Series["exact"].IsVisibleInLegend = true;
+                chartGalerkin.Series["approx"].IsVisibleInLegend = true;
                 data2.ColumnCount = 1; data2.RowCount = 1 + n;
                 data2.Columns[0].HeaderCell.Value = "coefficients";
                 for (int i = 0; i <= n; i = i + 1)
@@ -331,7 +327,7 @@ namespace Differential_Eqns_Approximation
             }
 
             DateTime dt3 = DateTime.Now;
-            double czas0 = System.Convert.ToDouble((dt3 - dt1).TotalMilliseconds);
+            double czas0 = (dt3 - dt1).TotalMilliseconds;
 
             statusStrip1.Items[1].Text = "    Calculation time (DateTime) =  " + czas0.ToString() + "   ms  ";
             statusStrip1.Items[1].BackColor = Color.Aquamarine;
@@ -433,27 +429,26 @@ namespace Differential_Eqns_Approximation
                 dGV_RK[1, 8].Value = 0.5;
                 START[1] = par[6];
                 START[2] = par[8];
-                nUD_rk.Value = new decimal(3200);
+                nUD_rk.Value = 3200;
             }
             if (rB_trafo_dioda.Checked)
             {
                 dGV_RK[1, 8].Value = 0.5;
                 START[1] = par[6];
                 START[2] = par[8];
-                nUD_rk.Value = new decimal(3200);
+                nUD_rk.Value = 3200;
             }
             if (rB_trafoRFe.Checked)
             {
                 START[1] = par[6];
                 START[2] = par[8];
                 START[3] = 0;
-                nUD_rk.Value = new decimal(1600);
+                nUD_rk.Value = 1600;
             }
 
             if (rB_throw.Checked)
             {
-                double a;
-                a = double.Parse(nUD1.Value.ToString()) * Math.PI / 180;
+                double a = (double)nUD1.Value * Math.PI / 180;
                 dGV_RK[1, 6].Value = 9 * Math.Cos(a); // supposal that velocity is 9 m/s
                 dGV_RK[1, 8].Value = 9 * Math.Sin(a); // supposal that velocity is 9 m/s
                 Dane_odczyt(dGV_RK, par);
@@ -468,8 +463,8 @@ namespace Differential_Eqns_Approximation
             //=================== Properties of chartX
             int NumberOfSteps = (int)nUD_rk.Value;
             Dane_odczyt(dGV_RK, par);
-            double[][] x = new double[0][]; x = L.RK45(4, f, START, UpperBond, NumberOfSteps, par);
-            double[][] xx = new double[0][]; xx = L.RK45(5, f, START, UpperBond, NumberOfSteps, par);
+            double[][] x = L.RK45(4, f, START, UpperBond, NumberOfSteps, par);
+            double[][] xx = L.RK45(5, f, START, UpperBond, NumberOfSteps, par);
             double[] xt = new double[0]; double[] x1 = new double[0]; double[] x2 = new double[0];
 
             //=================== Rkutta 4 - one step
@@ -670,7 +665,7 @@ namespace Differential_Eqns_Approximation
 
             NUD.Enabled = Gauss_Integration.Enabled = true;
             DateTime dt2 = DateTime.Now;
-            double czas = System.Convert.ToDouble((dt2 - dt1).TotalMilliseconds / 1000.0);
+            double czas = (dt2 - dt1).TotalMilliseconds / 1000.0;
             statusStrip1.Items[1].Text = "    Czas obliczeń  =  " + czas.ToString("0.00") + "   s  ";
             statusStrip1.Items[1].BackColor = Color.Aquamarine;
             statusStrip1.Refresh();
