@@ -149,12 +149,12 @@ namespace Differential_Eqns_Approximation
                 if (x[i] < X0min) X0min = x[i];
             }
 
-            var m_ = chart.Series[NAME].Points.FindMaxByValue();
-            Y0max = m_.YValues[0];
-            var m__ = chart.Series[NAME].Points.FindMinByValue();
-            Y0min = m__.YValues[0];
-            m_.ToolTip = "maksimum " + NAME + " = " + Y0max.ToString("G5");
-            m__.ToolTip = "minimum " + NAME + " = " + Y0min.ToString("F5");
+            var pMax = chart.Series[NAME].Points.FindMaxByValue();
+            Y0max = pMax.YValues[0];
+            var pMin = chart.Series[NAME].Points.FindMinByValue();
+            Y0min = pMin.YValues[0];
+            pMax.ToolTip = "maksimum " + NAME + " = " + Y0max.ToString("G5");
+            pMin.ToolTip = "minimum " + NAME + " = " + Y0min.ToString("F5");
 
             if (X0max == X0min) X0max = X0min + 1;
             if (Y0max == Y0min) Y0max = Y0min + 1;
@@ -287,7 +287,7 @@ namespace Differential_Eqns_Approximation
             chartX.Series[1].Points.Clear();
             chartX.Series[1].Points.AddXY(0, 0);
             chartX.Series[1].Points.AddXY(-1, 0);
-            chartFoucault.Series[1].Points.AddXY(1, 0);
+            chartX.Series[1].Points.AddXY(1, 0);
 
         }  // wykres przedstawiający Funkcje ParamE
 

@@ -652,15 +652,15 @@ namespace Differential_Eqns_Approximation
             data3.Columns[0].Width = 200;
             data3.Columns[1].Width = 200;
 
-            L.typFun x = L.LegendrePolynomial;
-            if (rB_Herm.Checked) { x = L.HermitePolynomial; }
-            if (rB_Lagu.Checked) { x = L.LaguerrePolynomial; }
-            if (rB_Lege.Checked) { x = L.LegendrePolynomial; }
+            L.typFun poly = L.LegendrePolynomial;
+            if (rB_Herm.Checked) { poly = L.HermitePolynomial; }
+            if (rB_Lagu.Checked) { poly = L.LaguerrePolynomial; }
+            if (rB_Lege.Checked) { poly = L.LegendrePolynomial; }
 //=================  miejsce integracji:
-            for (int i = 0; i < Fun.Gauss_Integration_Nodes(n_Gauss, x).Length; i++)
+            for (int i = 0; i < Fun.Gauss_Integration_Nodes(n_Gauss, poly).Length; i++)
             {
-                data3[0, i].Value = Fun.Gauss_Integration_Nodes(n_Gauss, x)[i].Real.ToString("0.000 000 000 000 000");
-                data3[1, i].Value = Fun.Gauss_Integration_Nodes(n_Gauss, x)[i].Imaginary.ToString("0.000 000 000 000 000");
+                data3[0, i].Value = Fun.Gauss_Integration_Nodes(n_Gauss, poly)[i].Real.ToString("0.000 000 000 000 000");
+                data3[1, i].Value = Fun.Gauss_Integration_Nodes(n_Gauss, poly)[i].Imaginary.ToString("0.000 000 000 000 000");
             }
 
             NUD.Enabled = Gauss_Integration.Enabled = true;

@@ -13,7 +13,7 @@ namespace Differential_Eqns_Approximation
 
         static readonly int ilosc =  24;
         public static double [] par = new double [ilosc];
-        static byte[] db = new byte[212];  // liczba danych wejściowych (złożona z parametrów problemu i dictionary info); n + 1 węzłów, n = N_UD + dN_UD <= 111 + 100
+        static byte[] db = new byte[212];  // losowe bajty szumu danych aproksymacji: n + 1 węzłów, n = N_UD + dN_UD <= 111 + 100
         static double Ymax = - double.MaxValue, Ymin = double.MaxValue; // do ustalania skali dla poszczegolnych rozwiazan
 
          // typy metod aproksymacji dla operatora Foucault'a -- metoda wykorzystywana w roli parametru funkcji ( delegat )
