@@ -193,14 +193,19 @@ namespace Differential_Eqns_Approximation
                     StreamWriter plik = new StreamWriter(saveFileDialog1.FileName);
 
                     saveFileDialog1.AddExtension = true;
-                    for (int i = 0; i < x.GetLength(0); i++)
+                    try
                     {
-                        plik.WriteLine(x[i].ToString());
-                        plik.WriteLine(y[i].ToString());
+                        for (int i = 0; i < x.GetLength(0); i++)
+                        {
+                            plik.WriteLine(x[i].ToString());
+                            plik.WriteLine(y[i].ToString());
+                        }
                     }
-
-                    plik.Close();
-                    plik = null;
+                    finally
+                    {
+                        plik.Close();
+                        plik = null;
+                    }
                 }
             }
             #endregion

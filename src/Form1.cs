@@ -95,12 +95,18 @@ namespace Differential_Eqns_Approximation
             saveFileDialog1.AddExtension = true;
 
             //--- zapis danych powstających w programie
-            for (int ix = 0; ix < D.RowCount; ix++ ) {
-                 plik.WriteLine(D[0, ix].Value);
-                 plik.WriteLine("      " + D[1, ix].Value);
+            try
+            {
+                for (int ix = 0; ix < D.RowCount; ix++ ) {
+                     plik.WriteLine(D[0, ix].Value);
+                     plik.WriteLine("      " + D[1, ix].Value);
+                }
             }
-            plik.Close();
-            plik = null;
+            finally
+            {
+                plik.Close();
+                plik = null;
+            }
         }
         /// <summary>
         /// wykorzystywana metoda zmiany trybu obsługi okna dialogowego do odczytu pliku
@@ -133,6 +139,7 @@ namespace Differential_Eqns_Approximation
             }
             catch (Exception e)
             {
+                plik.Close();
                 MessageBox.Show(e.Message);
             }
         }
