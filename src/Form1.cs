@@ -229,14 +229,13 @@ namespace Differential_Eqns_Approximation
             string s2 = tabControl1.SelectedTab.Name;
             string s1 = "chart" + s2;
             
-            Chart C = chartRK;
-            C.Name = s1;
+            Chart C = null;
 
-            if (C.Name == "chartRK") C = chartRK;
-            if (C.Name == "chartGalerkin") C = chartGalerkin;
-            if (C.Name == "chartApprox") C = chartApprox;
-            if (C.Name == "chartFoucault") C = chartFoucault;
-            C.ChartAreas[0].AxisY.Maximum = C.ChartAreas[0].AxisY.Maximum + 0.1;
+            if (s1 == "chartRK") C = chartRK;
+            if (s1 == "chartGalerkin") C = chartGalerkin;
+            if (s1 == "chartApprox") C = chartApprox;
+            if (s1 == "chartFoucault") C = chartFoucault;
+            if (C != null) C.ChartAreas[0].AxisY.Maximum = C.ChartAreas[0].AxisY.Maximum + 0.1;
         }
 
         private void bAxisYdown_Click(object sender, EventArgs e)
@@ -246,15 +245,14 @@ namespace Differential_Eqns_Approximation
             string s2 = tabControl1.SelectedTab.Name;
             string s1 = "chart" + s2;
 
-            Chart C = chartRK;
+            Chart C = null;
 
 
-            C.Name = s1;
-            if (C.Name == "chartRK") C = chartRK;
-            if (C.Name == "chartGalerkin") C = chartGalerkin;
-            if (C.Name == "chartApprox") C = chartApprox;
-            if (C.Name == "chartFoucault") C = chartFoucault;
-            C.ChartAreas[0].AxisY.Minimum = C.ChartAreas[0].AxisY.Minimum - 0.1;
+            if (s1 == "chartRK") C = chartRK;
+            if (s1 == "chartGalerkin") C = chartGalerkin;
+            if (s1 == "chartApprox") C = chartApprox;
+            if (s1 == "chartFoucault") C = chartFoucault;
+            if (C != null) C.ChartAreas[0].AxisY.Minimum = C.ChartAreas[0].AxisY.Minimum - 0.1;
         }
 
         #endregion
