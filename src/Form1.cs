@@ -71,7 +71,7 @@ namespace Differential_Eqns_Approximation
             ChartImageFormat formatX= ChartImageFormat.Jpeg;
 
             saveFileDialog1.Filter = "Plik obrazu(*.jpeg)|*.jpeg|Wszystkie pliki(*.*)|*.*";
-            saveFileDialog1.DefaultExt = "*.jpeg|*.jpeg";
+            saveFileDialog1.DefaultExt = "jpeg";
 
 
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
